@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Windows;
+using System.Windows.Threading;
+using UnifiedUI.Theme;
+using UnifiedUI.Theme.Palettes;
+
+namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
+{
+    public partial class App : Application
+    {       
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            UnifiedUIStyle.LoadStyle(this, UnifiedUIPalettes.LightPalette);
+        }
+    }
+}

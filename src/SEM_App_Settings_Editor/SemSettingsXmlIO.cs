@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using Plugin.SEM.Model.Project;
+using Maps.Common.Utils;
+
+namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
+{
+    public class SemSettingsXmlIO
+    {
+        public SemSettingsXmlIO()
+        {
+            Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+            var folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            var folder2 = "Brimerel Scientific Maps";
+            var folder3 = $"{version.Major}.{version.Minor}";
+            var fileName = $"SEM.data";
+            Path = System.IO.Path.Combine(folder, folder2, folder3, fileName);
+        }
+
+        public string Path { get; }
+
+        public SemAppSettings Read()
+        {
+            try
+            {
+                using (var fileStream = File.OpenRead(Path))
+                {
+                    return DataContractSerializer.Deserialize<SemAppSettings>(fileStream, null);
+                }
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        public bool Write(SemAppSettings settings)
+        {
+            try
+            {
+                using (var fileStream = File.Open(Path, FileMode.Create, FileAccess.Write))
+                {
+                    DataContractSerializer.Serialize(fileStream, settings, false, null);
+                }
+            }
+            catch
+            {
+                return false;
+            }
+            return true;
+        }
+    }
+}
