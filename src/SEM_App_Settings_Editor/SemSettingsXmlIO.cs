@@ -38,6 +38,7 @@ namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
         {
             try
             {
+                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(Path));
                 using (var fileStream = File.Open(Path, FileMode.Create, FileAccess.Write))
                 {
                     DataContractSerializer.Serialize(fileStream, settings, false, null);

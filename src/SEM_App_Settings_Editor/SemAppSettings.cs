@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Plugin.SEM.Model.Project
+{
+    [DataContract]
+    public class SemAppSettings
+    {
+    }
+}
