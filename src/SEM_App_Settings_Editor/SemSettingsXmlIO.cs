@@ -25,12 +25,12 @@ namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
             {
                 using (var fileStream = File.OpenRead(Path))
                 {
-                    return DataContractSerializer.Deserialize<SemAppSettings>(fileStream, null);
+                    return DataContractSerializer.Deserialize<SemAppSettings>(fileStream, null) ?? new SemAppSettings();
                 }
             }
             catch
             {
-                return null;
+                return new SemAppSettings();
             }
         }
 

@@ -20,17 +20,28 @@ namespace SEM_App_Settings_Editor.Tests
         [Fact]
         public void StartReadsSettingsFileWhenThereIsOne()
         {
-            Assert.Null(new SemSettingsViewModel().Settings);
-
             Assert.True(new SemSettingsXmlIO().Write(new SemAppSettings()));
 
             Assert.NotNull(new SemSettingsViewModel().Settings);
         }
 
         [Fact]
+        public void StartGivesDefaultSettingsWithoutReadableFile()
+        {
+            var xmlIO = new SemSettingsXmlIO();
+            Assert.NotNull(new SemSettingsViewModel().Settings);
+
+            Assert.True(xmlIO.Write(null));
+            Assert.NotNull(new SemSettingsViewModel().Settings);
+
+            File.WriteAllText(xmlIO.Path, "not settings");
+            Assert.NotNull(new SemSettingsViewModel().Settings);
+        }
+
+        [Fact]
         public void SaveWritesSettingsFileIntoNewFolder()
         {
-            var viewModel = new SemSettingsViewModel { Settings = new SemAppSettings() };
+            var viewModel = new SemSettingsViewModel();
 
             viewModel.SaveCommand.Execute(null);
 
