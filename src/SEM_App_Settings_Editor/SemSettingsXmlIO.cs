@@ -10,11 +10,11 @@ namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
         public SemSettingsXmlIO()
         {
             Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-            var folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            var folder2 = "Brimerel Scientific Maps";
-            var folder3 = $"{version.Major}.{version.Minor}";
-            var fileName = $"SEM.data";
-            Path = System.IO.Path.Combine(folder, folder2, folder3, fileName);
+            var applicationDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            var productFolder = "Brimerel Scientific Maps";
+            var versionFolder = $"{version.Major}.{version.Minor}";
+            var fileName = "SEM.data";
+            Path = System.IO.Path.Combine(applicationDataFolder, productFolder, versionFolder, fileName);
         }
 
         public string Path { get; }
