@@ -1,6 +1,4 @@
-using System.CodeDom.Compiler;
 using System.Windows;
-using System.Windows.Threading;
 using UnifiedUI.Theme;
 using UnifiedUI.Theme.Palettes;
 

@@ -1,5 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Windows.Markup;
 using UnifiedUI.Controls;
 
 namespace Rendario.Applications.Perseus.Plugin.SEM.SemAppSettingsEditor
